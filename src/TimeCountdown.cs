@@ -44,7 +44,7 @@ public class TimeCountdown : MonoBehaviour {
 					gameObject.GetComponent<Text>().text = "  " + Minutes.ToString("f0") + ":0" + Seconds.ToString("f0");
 			} else {
 					//Current Timer Count 
-					this.text.gameObject.GetComponent<Text>().text = ": " + CurrentTimer.ToString("f0") + ":0" +  Seconds.ToString("f0");
+					this.text.gameObject.GetComponent<Text>().text = ": " + CurrentTimer.ToString("f0") + ":" +  Seconds.ToString("f0");
 					//count down show on the Uinty
 					gameObject.GetComponent<Text>().text = "  " + Minutes.ToString("f0") + ":" + Seconds.ToString("f0");
 			}
