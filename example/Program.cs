@@ -18,6 +18,9 @@ public class Program {
 		TimeCountdown clock = ghari.AddComponent<TimeCountdown> ();
 		Text shown = ghari.AddComponent<Text> ();
 		clock.Seconds = float.Parse (args[1]);
+		if (args.Length > 2) {
+			clock.Minutes = float.Parse (args[2]);
+		}
 		clock.text = new GameObject ("current").AddComponent<Text> ();
 		clock.Timeout = new GameObject ("Timeout");
 		GameObject finish = new GameObject ("finish");

@@ -18,15 +18,15 @@ public class TimeCountdown : MonoBehaviour {
 			if (Seconds <= 0)
 			{
 				Time.timeScale = 1;
-				Timeout.SetActive (true);
 
-				// At Seconds 0 with Minutes 0, Minutes drops to -1; the next frame then clamps
-				// both to 0.
-				if (Minutes >= 0) {
+				// While minutes are left, one of them refills Seconds; else the time is out.
+				if (Minutes > 0) {
 					Minutes--;
+					Seconds += 60;
 					CurrentTimer = 0;
 					this.text.gameObject.GetComponent<Text>().text = ": " + CurrentTimer.ToString("f0") + ":0" +  Seconds.ToString("f0");
 				} else {
+					Timeout.SetActive (true);
 					Minutes = 0;
 					Seconds = 0;
 					this.text.gameObject.GetComponent<Text>().text = ": " + CurrentTimer.ToString("f0") + ":0" +  Seconds.ToString("f0");

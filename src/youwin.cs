@@ -31,12 +31,12 @@ public class youwin : MonoBehaviour {
 				Levelcomplete.SetActive (true);
 				ghari.SetActive (false);
 			}
-			// In scene 1 an enemy arriving also shows the complete panel, not the failed one.
+			// In scene 1 an enemy arriving shows the failed panel and hides the clock.
 			if (collision.gameObject.tag == "enemy") {
 				Time.timeScale = 0;
 				pause.SetActive (false);
 				ghari.SetActive (false);
-				Levelcomplete.SetActive (true);
+				LevelFailed.SetActive (true);
 			}
 		}else if (Application.loadedLevel == 2) {
 			if (collision.gameObject.tag == "Player") {

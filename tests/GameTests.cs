@@ -6,21 +6,22 @@ using Xunit;
 public class GameTests {
 	const string Store = "open https://play.google.com/store/apps/details?id=com.example.drivinggame\n";
 
-	static string Play (string level, string seconds, string lines) {
+	static string Play (string level, string seconds, string lines, string minutes = "0") {
 		Time.timeScale = 1;
 		Input.heldKey = null;
 		Console.SetIn (new StringReader (lines));
 		StringWriter output = new StringWriter ();
 		Console.SetOut (output);
-		Program.Main (new string[] { level, seconds });
+		Program.Main (new string[] { level, seconds, minutes });
 		return output.ToString ();
 	}
 
 	[Fact]
 	public void ClockCountsDownToTheTimeoutAndStopsAtTheFinish () {
-		Assert.Equal ("banner shown\n  0:10 : 0:10\n  0:09 : 0:09\n  0:00 : 0:00\nTimeout shown\n  -1:00 : 0:00\nTimeout shown\n  0:00 : 0:00\n",
+		Assert.Equal ("banner shown\n  0:10 : 0:10\n  0:09 : 0:09\n  0:00 : 0:00\nTimeout shown\n  0:00 : 0:00\nTimeout shown\n  0:00 : 0:00\n",
 			Play ("1", "11", "frame 1\nframe 1\nframe 9\nframe 1\nframe 1\n"));
 		Assert.EndsWith ("ghari hidden\n  0:10 : 0:10\n", Play ("1", "11", "frame 1\nhit Player\nframe 1\n"));
+		Assert.Equal ("banner shown\n  1:00 : 0:00\n  0:60 : 0:60\n  0:00 : 0:00\nTimeout shown\n  0:00 : 0:00\n", Play ("1", "1", "frame 1\nframe 1\nframe 60\nframe 1\n", "1"));
 	}
 
 	[Fact]
@@ -31,7 +32,7 @@ public class GameTests {
 
 	[Fact]
 	public void EnemyAtTheFinishDependsOnTheLevel () {
-		Assert.Equal ("banner shown\npause hidden\nghari hidden\nLevelcomplete shown\n", Play ("1", "60", "hit enemy\n"));
+		Assert.Equal ("banner shown\npause hidden\nghari hidden\nLevelFailed shown\n", Play ("1", "60", "hit enemy\n"));
 		Assert.Equal ("banner shown\npause hidden\nLevelFailed shown\n", Play ("2", "60", "hit enemy\n"));
 		Assert.Equal ("banner shown\n", Play ("3", "60", "hit enemy\n"));
 	}
